@@ -16,9 +16,7 @@ namespace Arrays {
 
 
 
-      // The bound is a literal 10 rather than Number, so both arrays must hold at least ten
-      // entries or indexing throws IndexOutOfRangeException.
-      while (Zähler < 10) {
+      while (Zähler < Number) {
         Console.WriteLine("\nDie {0} Zahl im Array Zahlen1 lautet {1}", Zähler + 1, Zahlen1[Zähler]);
         // F2 prints two decimals, e.g. 3.0 appears as 3.00 (separator per current culture).
         Console.WriteLine("Die {0} Zahl im Array Zahlen2 lautet {1:F2}", Zähler + 1, Zahlen2[Zähler]);
@@ -30,7 +28,7 @@ namespace Arrays {
       // zero times.
       Zähler = 0;
 
-      for (; Zähler < 10; Zähler++) {
+      for (; Zähler < Number; Zähler++) {
         Console.WriteLine("\nDie {0}. Zahl im Array Zahlen1 lautet {1}", Zähler + 1, Zahlen1[Zähler]);
 
         Console.WriteLine("Die {0}. Zahl im Array Zahlen2 lautet {1:F2}", Zähler + 1, Zahlen2[Zähler]);
